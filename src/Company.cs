@@ -1,0 +1,9 @@
+namespace Evrerel
+{
+    /// <summary>
+    /// 公司
+    /// </summary>
+    public class Company : BaseTable
+    {
+    }
+}

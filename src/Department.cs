@@ -1,0 +1,11 @@
+using Evrerel;
+
+namespace Elsano.UserManage
+{
+    /// <summary>
+    /// 部门
+    /// </summary>
+    public class Department : BaseTable
+    {
+    }
+}

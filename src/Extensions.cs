@@ -1,0 +1,4 @@
+// Declared so that the files importing Evrerel.Extensions compile; nothing here uses a member of it.
+namespace Evrerel.Extensions
+{
+}
