@@ -53,10 +53,12 @@ namespace Evrerel.OA.HR
         /// <summary>
         /// 假期类型统计天数
         /// </summary>
+        [Column(TypeName = "decimal(18, 3)")]
         public decimal Qty { get; set; }
         /// <summary>
         /// 假期类型统计工时
         /// </summary>
+        [Column(TypeName = "decimal(18, 1)")]
         public decimal Hours { get; set; }
 
 
